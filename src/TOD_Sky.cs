@@ -221,6 +221,10 @@ public partial class TOD_Sky : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Protected_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
+    public TOD_Sky(IntPtr pointer) : base(pointer)
+    {
+    }
+
     // Methods
     public unsafe void UpdateScattering()
     {
