@@ -221,6 +221,62 @@ public partial class TOD_Sky : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Protected_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
+    static TOD_Sky()
+    {
+        Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "TOD_Sky");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr);
+        // The native tokens are not known here, so methods are found by name and signature.
+        NativeMethodInfoPtr_UpdateScattering_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "UpdateScattering", "System.Void");
+        NativeMethodInfoPtr_UpdateCelestials_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "UpdateCelestials", "System.Void");
+        NativeMethodInfoPtr_get_Instances_Public_Static_List_1_TOD_Sky_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Instances", "System.Collections.Generic.List<TOD_Sky>");
+        NativeMethodInfoPtr_get_Instance_Public_Static_TOD_Sky_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Instance", "TOD_Sky");
+        NativeMethodInfoPtr_get_Initialized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Initialized", "System.Boolean");
+        NativeMethodInfoPtr_get_Headless_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Headless", "System.Boolean");
+        NativeMethodInfoPtr_get_Components_Public_TOD_Components_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Components", "TOD_Components");
+        NativeMethodInfoPtr_set_Components_Private_Void_TOD_Components_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "set_Components", "System.Void", "TOD_Components");
+        NativeMethodInfoPtr_get_Resources_Public_TOD_Resources_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Resources", "TOD_Resources");
+        NativeMethodInfoPtr_set_Resources_Private_Void_TOD_Resources_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "set_Resources", "System.Void", "TOD_Resources");
+        NativeMethodInfoPtr_get_IsDay_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_IsDay", "System.Boolean");
+        NativeMethodInfoPtr_get_IsNight_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_IsNight", "System.Boolean");
+        NativeMethodInfoPtr_get_Radius_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Radius", "System.Single");
+        NativeMethodInfoPtr_get_Diameter_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_Diameter", "System.Single");
+        NativeMethodInfoPtr_get_LerpValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LerpValue", "System.Single");
+        NativeMethodInfoPtr_get_SunZenith_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunZenith", "System.Single");
+        NativeMethodInfoPtr_get_SunAltitude_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunAltitude", "System.Single");
+        NativeMethodInfoPtr_get_SunAzimuth_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunAzimuth", "System.Single");
+        NativeMethodInfoPtr_get_MoonZenith_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonZenith", "System.Single");
+        NativeMethodInfoPtr_get_MoonAltitude_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonAltitude", "System.Single");
+        NativeMethodInfoPtr_get_MoonAzimuth_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonAzimuth", "System.Single");
+        NativeMethodInfoPtr_get_SunsetTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunsetTime", "System.Single");
+        NativeMethodInfoPtr_get_SunriseTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunriseTime", "System.Single");
+        NativeMethodInfoPtr_get_LocalSiderealTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LocalSiderealTime", "System.Single");
+        NativeMethodInfoPtr_get_LightZenith_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LightZenith", "System.Single");
+        NativeMethodInfoPtr_get_LightIntensity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LightIntensity", "System.Single");
+        NativeMethodInfoPtr_get_SunVisibility_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunVisibility", "System.Single");
+        NativeMethodInfoPtr_get_MoonVisibility_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonVisibility", "System.Single");
+        NativeMethodInfoPtr_get_SunDirection_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunDirection", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_MoonDirection_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonDirection", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_LightDirection_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LightDirection", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_LocalSunDirection_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LocalSunDirection", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_LocalMoonDirection_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LocalMoonDirection", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_LocalLightDirection_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LocalLightDirection", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_SunLightColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunLightColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_MoonLightColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonLightColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_LightColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_LightColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_SunRayColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunRayColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_MoonRayColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonRayColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_SunSkyColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunSkyColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_MoonSkyColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonSkyColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_SunMeshColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunMeshColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_MoonMeshColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonMeshColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_SunCloudColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_SunCloudColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_MoonCloudColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonCloudColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_FogColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_FogColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_GroundColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_GroundColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_AmbientColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_AmbientColor", "UnityEngine.Color");
+        NativeMethodInfoPtr_get_MoonHaloColor_Public_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TOD_Sky>.NativeClassPtr, false, "get_MoonHaloColor", "UnityEngine.Color");
+    }
+
     public TOD_Sky(IntPtr pointer) : base(pointer)
     {
     }
