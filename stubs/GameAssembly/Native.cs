@@ -110,9 +110,11 @@ namespace GameAssembly
 
         public static Class Define(string assembly, string ns, string name, string parent = null, int valueSize = 0)
         {
-            string fullName = ns == "" ? name : ns + "." + name;
+            string fullName = FullName(ns, name);
             return classes[fullName] = new Class(assembly, fullName, Find(parent), valueSize);
         }
+
+        private static string FullName(string ns, string name) => ns == "" ? name : ns + "." + name;
 
         public static Class Find(string fullName) => fullName != null && classes.TryGetValue(fullName, out Class found) ? found : null;
 
@@ -125,7 +127,7 @@ namespace GameAssembly
 
         public static IntPtr FindClass(string assembly, string ns, string name)
         {
-            Class found = Find(ns == "" ? name : ns + "." + name);
+            Class found = Find(FullName(ns, name));
             return found != null && found.Assembly == assembly ? found.Handle : IntPtr.Zero;
         }
 
@@ -188,7 +190,7 @@ namespace GameAssembly
         /// <summary>
         /// Calls the object's ToString by virtual dispatch, as native code does.
         /// </summary>
-        public static string CallToString(IntPtr obj) => StringToManaged(Handled.Of<Method>(il2cpp_object_get_virtual_method(obj, objectToString.Handle)).Body(obj, null));
+        private static string CallToString(IntPtr obj) => StringToManaged(Handled.Of<Method>(il2cpp_object_get_virtual_method(obj, objectToString.Handle)).Body(obj, null));
 
         // Reflection objects hold the handle they stand for in their one field.
         private static IntPtr Reflect(string klass, IntPtr handle)
