@@ -90,6 +90,8 @@ namespace JSON.Tests
             Assert.Equal("null", Of(ValueType.Null).ToString());
             Assert.Equal("{}", new Value(new Object(objectPtr)).ToString());
             Assert.Equal("[]", new Value(new Array(arrayPtr)).ToString());
+            // A null string or object is JSON's null.
+            Assert.Equal(("null", "null"), (new Value((string)null).ToString(), new Value((Object)null).ToString()));
         }
 
         [Fact]

@@ -128,7 +128,10 @@ namespace GameAssembly
         private static string ToJson(IntPtr value, Field[] fields)
         {
             IntPtr At(int field) => value + (int)fields[field].Offset;
-            switch (*(int*)At(0))
+            int kind = *(int*)At(0);
+            // A String, Object or Array whose reference is null writes null.
+            if (kind is 0 or 2 or 3 && *(IntPtr*)At(kind + 1) == IntPtr.Zero) return "null";
+            switch (kind)
             {
                 case 0: return "\"" + string.Concat(StringToManaged(*(IntPtr*)At(1)).Select(Escape)) + "\"";
                 case 1: return (*(double*)At(2)).ToString(CultureInfo.InvariantCulture);
