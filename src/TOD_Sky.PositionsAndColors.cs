@@ -16,14 +16,14 @@ public partial class TOD_Sky : MonoBehaviour
             // The getter takes no arguments, so the argument array is null. The NotNull conversion
             // throws if this wrapper has no native object behind it, instead of passing a null
             // instance to native code.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunZenith_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunZenith_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             // This must run before unboxing. When the native getter throws, the returned value is
             // not a boxed float, and this call rethrows the native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The unbox returns a pointer to the raw bytes of the boxed result, and the cast
             // decides how they are read. It must match the return type in the pointer's name
             // (Single here is float). A mismatched type does not fail; it reads the wrong memory.
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -31,9 +31,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunAltitude_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunAltitude_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -41,9 +41,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunAzimuth_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunAzimuth_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -51,9 +51,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonZenith_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonZenith_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -61,9 +61,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonAltitude_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonAltitude_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -71,9 +71,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonAzimuth_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonAzimuth_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -85,9 +85,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunsetTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunsetTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -95,9 +95,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunriseTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunriseTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -105,9 +105,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalSiderealTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalSiderealTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -115,9 +115,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightZenith_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightZenith_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -129,9 +129,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightIntensity_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightIntensity_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -139,9 +139,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunVisibility_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunVisibility_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -149,9 +149,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonVisibility_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonVisibility_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(float*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -161,11 +161,11 @@ public partial class TOD_Sky : MonoBehaviour
         {
             // Vector3 getters use the same steps. The method-info pointer's name ends in Vector3,
             // and that must stay in step with the cast below.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Dereferencing copies the three floats into a managed Vector3. Changing the returned
             // vector does not move anything in the native sky.
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -173,9 +173,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -183,9 +183,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -195,9 +195,9 @@ public partial class TOD_Sky : MonoBehaviour
         {
             // The Local directions come from separate native getters from the directions above.
             // One must not be swapped for the other in the pointer or the cast.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalSunDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalSunDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -205,9 +205,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalMoonDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalMoonDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -215,9 +215,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLightDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLightDirection_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -229,11 +229,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunLightColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunLightColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is a copy, like the vectors. To change a colour, the native setter must
             // be called; editing this value has no effect.
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -241,9 +241,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonLightColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonLightColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -251,9 +251,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -261,9 +261,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunRayColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunRayColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -271,9 +271,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonRayColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonRayColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -281,9 +281,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunSkyColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunSkyColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -291,9 +291,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonSkyColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonSkyColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -301,9 +301,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunMeshColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunMeshColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -311,9 +311,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonMeshColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonMeshColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -321,9 +321,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunCloudColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SunCloudColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -331,9 +331,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonCloudColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonCloudColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -345,9 +345,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -355,9 +355,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroundColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroundColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -365,9 +365,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -375,9 +375,9 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonHaloColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonHaloColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 }

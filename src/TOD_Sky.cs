@@ -351,7 +351,7 @@ public partial class TOD_Sky : MonoBehaviour
             // The invoke returns a boxed value. Unboxing yields a pointer to the raw value, which
             // is read as a bool; this matches the Boolean in the handle name. The exception check
             // above must run first, because a failed call leaves nothing valid to unbox.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -365,7 +365,7 @@ public partial class TOD_Sky : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_get_Headless_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -430,7 +430,7 @@ public partial class TOD_Sky : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_get_IsDay_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -441,7 +441,7 @@ public partial class TOD_Sky : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_get_IsNight_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -457,7 +457,7 @@ public partial class TOD_Sky : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_get_Radius_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // Unboxed as a 4-byte float, matching the Single in the handle name.
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -468,7 +468,7 @@ public partial class TOD_Sky : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_get_Diameter_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -482,7 +482,7 @@ public partial class TOD_Sky : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_get_LerpValue_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 }
