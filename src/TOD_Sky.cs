@@ -388,12 +388,12 @@ public partial class TOD_Sky : MonoBehaviour
             // Argument array for the invoke. Slot 0 holds the single parameter and the other seven
             // slots are left unset. The stack memory lives until this setter returns, which is
             // after the synchronous invoke has finished with it.
-            void** systemObject = stackalloc void*[8];
-            *(IntPtr*)systemObject = IL2CPP.Il2CppObjectBaseToPtr(value);
+            void** args = stackalloc void*[8];
+            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The slot above is filled with Il2CppObjectBaseToPtr, not the NotNull form. A null
             // value therefore passes as a zero pointer, and assigning null reaches the native
             // setter rather than throwing here.
-            IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_set_Components_Private_Void_TOD_Components_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), systemObject, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_set_Components_Private_Void_TOD_Components_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
     }
@@ -412,9 +412,9 @@ public partial class TOD_Sky : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same layout as the Components setter: slot 0 holds the native pointer of value, or
             // zero for null.
-            void** systemObject = stackalloc void*[8];
-            *(IntPtr*)systemObject = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_set_Resources_Private_Void_TOD_Resources_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), systemObject, out var ___exception_ptr);
+            void** args = stackalloc void*[8];
+            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(TOD_Sky.NativeMethodInfoPtr_set_Resources_Private_Void_TOD_Resources_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
     }
