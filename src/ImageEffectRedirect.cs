@@ -35,7 +35,7 @@ public class ImageEffectRedirect : MonoBehaviour
         // Null textures are passed as zero pointers, while a null receiver throws.
         native_ptr_stack[0] = IL2CPP.Il2CppObjectBaseToPtr(src);
         native_ptr_stack[1] = IL2CPP.Il2CppObjectBaseToPtr(dst);
-        System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native_ptr_stack, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native_ptr_stack, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -45,8 +45,7 @@ public class ImageEffectRedirect : MonoBehaviour
     /// </summary>
     public unsafe ImageEffectRedirect() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImageEffectRedirect>.NativeClassPtr))
     {
-        System.IntPtr* native_ptr_stack = null;
-        System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native_ptr_stack, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -54,18 +53,18 @@ public class ImageEffectRedirect : MonoBehaviour
     {
         get
         {
-            System.IntPtr num = (System.IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-            System.IntPtr intPtr = *(System.IntPtr*) (void*) num;
+            System.IntPtr address = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+            System.IntPtr pointer = *(System.IntPtr*) address;
             // A zero field yields null; otherwise every read builds a new wrapper, so two reads
             // need not be the same managed object.
-            return intPtr == (System.IntPtr) 0 ? null : new IImageEffect(intPtr);
+            return pointer == System.IntPtr.Zero ? null : new IImageEffect(pointer);
         }
         set
         {
             System.IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr) ((byte*) (void*) objPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (System.IntPtr) ((byte*) objPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
