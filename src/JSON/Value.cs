@@ -162,7 +162,6 @@ namespace JSON
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_get_Obj_Public_Object_0, base.Pointer, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Object @object;
                 // A zero pointer from the native getter becomes null. Any other pointer gets a new
                 // wrapper on every read, so two reads are different managed references even when
@@ -173,7 +172,7 @@ namespace JSON
                 }
                 else
                 {
-                    @object = new Object(intPtr3);
+                    @object = new Object(intPtr2);
                 }
                 return @object;
             }
@@ -197,7 +196,6 @@ namespace JSON
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_get_Array_Public_Array_0, base.Pointer, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Array @object;
                 // Same null mapping as Obj. Each non-zero read builds a new Array wrapper.
                 if (intPtr2 == IntPtr.Zero)
@@ -206,7 +204,7 @@ namespace JSON
                 }
                 else
                 {
-                    @object = new Array(intPtr3);
+                    @object = new Array(intPtr2);
                 }
                 return @object;
             }
@@ -244,7 +242,6 @@ namespace JSON
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_get_Parent_Public_Value_0, base.Pointer, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Value @object;
                 // Same null mapping. A root value with no parent reads as null here.
                 if (intPtr2 == IntPtr.Zero)
@@ -253,7 +250,7 @@ namespace JSON
                 }
                 else
                 {
-                    @object = new Value(intPtr3);
+                    @object = new Value(intPtr2);
                 }
                 return @object;
             }
@@ -315,7 +312,6 @@ namespace JSON
             // returns null, null is passed through.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_op_Implicit_Public_Static_Value_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Value @object;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -323,7 +319,7 @@ namespace JSON
             }
             else
             {
-                @object = new Value(intPtr3);
+                @object = new Value(intPtr2);
             }
             return @object;
         }
@@ -337,7 +333,6 @@ namespace JSON
             // argument.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_op_Implicit_Public_Static_Value_Object_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Value @object;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -345,7 +340,7 @@ namespace JSON
             }
             else
             {
-                @object = new Value(intPtr3);
+                @object = new Value(intPtr2);
             }
             return @object;
         }
@@ -357,7 +352,6 @@ namespace JSON
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(array);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_op_Implicit_Public_Static_Value_Array_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Value @object;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -365,7 +359,7 @@ namespace JSON
             }
             else
             {
-                @object = new Value(intPtr3);
+                @object = new Value(intPtr2);
             }
             return @object;
         }
@@ -377,13 +371,13 @@ namespace JSON
                 // Reads the field straight from object memory at the offset the runtime reports,
                 // and skips the native getter. For example, an object at 0x1000 with a field
                 // offset of 0x18 is read at 0x1018.
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Type_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Type_k__BackingField));
                 return *(ValueType*)intPtr;
             }
             set
             {
                 // Writes the kind directly into memory, bypassing the native setter.
-                IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Type_k__BackingField));
+                IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Type_k__BackingField));
                 *(ValueType*)intPtr2 = value;
             }
         }
@@ -392,7 +386,7 @@ namespace JSON
         {
             get
             {
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Str_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Str_k__BackingField));
                 // The field holds a native string pointer. The pointer is read first and then
                 // converted to a managed string.
                 return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
@@ -403,7 +397,7 @@ namespace JSON
                 // Reference fields are stored through the GC write barrier so the collector is
                 // told of the new reference. The raw write used for value fields would leave it
                 // unaware.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Str_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Str_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -411,14 +405,14 @@ namespace JSON
         {
             get
             {
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Number_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Number_k__BackingField));
                 return *(double*)intPtr;
             }
             set
             {
                 // A double holds no references, so a plain write is enough and no barrier is
                 // needed.
-                IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Number_k__BackingField));
+                IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Number_k__BackingField));
                 *(double*)intPtr2 = value;
             }
         }
@@ -427,7 +421,7 @@ namespace JSON
         {
             get
             {
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField));
                 global::System.IntPtr intPtr2 = *(nint*)intPtr;
                 Object @object;
                 if (intPtr2 == IntPtr.Zero)
@@ -445,7 +439,7 @@ namespace JSON
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The object reference goes through the write barrier, the same as the string
                 // field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -453,7 +447,7 @@ namespace JSON
         {
             get
             {
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField));
                 global::System.IntPtr intPtr2 = *(nint*)intPtr;
                 Array @object;
                 if (intPtr2 == IntPtr.Zero)
@@ -471,7 +465,7 @@ namespace JSON
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The array reference goes through the write barrier, the same as the other
                 // reference fields.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -479,13 +473,13 @@ namespace JSON
         {
             get
             {
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Boolean_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Boolean_k__BackingField));
                 return *(bool*)intPtr;
             }
             set
             {
                 // A bool holds no references, so a plain write is enough.
-                IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Boolean_k__BackingField));
+                IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Boolean_k__BackingField));
                 *(bool*)intPtr2 = value;
             }
         }
@@ -494,7 +488,7 @@ namespace JSON
         {
             get
             {
-                global::System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField));
                 global::System.IntPtr intPtr2 = *(nint*)intPtr;
                 Value @object;
                 if (intPtr2 == IntPtr.Zero)
@@ -512,7 +506,7 @@ namespace JSON
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The parent is a reference, so it is stored through the write barrier. Setting it
                 // this way skips any bookkeeping the native Parent setter does.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
