@@ -19,19 +19,19 @@ Host.Set(evening, "<SunLightColor>k__BackingField", new Color(1f, 0.6f, 0.3f, 1f
 IntPtr effect = Host.New("RecordingImageEffect");
 RenderTexture src = new RenderTexture(Host.New("UnityEngine.RenderTexture")), dst = new RenderTexture(Host.New("UnityEngine.RenderTexture"));
 
-// 1-2. Find the sky and read its state.
+// Find the sky and read its state.
 TOD_Sky sky = TOD_Sky.Instance;
 Vector3 sun = sky.SunDirection;
 Color light = sky.SunLightColor;
 Console.WriteLine($"Sky: {TOD_Sky.Instances.Count} enabled; the current one is the evening sky: {sky.Pointer == evening}");
 Console.WriteLine($"Sun zenith {sky.SunZenith}, azimuth {sky.SunAzimuth}, direction ({sun.x}, {sun.y}, {sun.z}), light colour ({light.r}, {light.g}, {light.b}, {light.a})");
 
-// 3. Components.
+// Components.
 TOD_Components components = new TOD_Components(Host.New("TOD_Components"));
 sky.Components = components;
 Console.WriteLine($"Components set and read back over the same native object: {sky.Components.Pointer == components.Pointer}");
 
-// 4. Updates.
+// Updates.
 sky.UpdateCelestials();
 sky.UpdateScattering();
 sky.UpdateScattering();
@@ -45,13 +45,13 @@ catch (Il2CppException e)
     Console.WriteLine($"An update on a sky without Components: Il2CppException {e.Message}");
 }
 
-// 5. The image effect redirect.
+// The image effect redirect.
 ImageEffectRedirect redirect = new ImageEffectRedirect();
 redirect.target = new IImageEffect(effect);
 redirect.OnRenderImage(src, dst);
 Console.WriteLine($"Redirect target set: {redirect.target.Pointer == effect}; OnRenderImage reached it with both textures: {Host.Get<IntPtr>(effect, "lastSrc") == src.Pointer && Host.Get<IntPtr>(effect, "lastDst") == dst.Pointer}");
 
-// 6-8. JSON values: built, read, written and serialized.
+// JSON values: built, read, written and serialized.
 Value name = "Evening \"golden\" hour";
 Value settings = new Value(new JSON.Object(Host.New("JSON.Object")));
 Value zenith = new Value(name);
@@ -60,7 +60,7 @@ zenith._Number_k__BackingField = sky.SunZenith;
 zenith.Parent = settings;
 Console.WriteLine($"JSON: {name.Type} {name.ToString()}, {settings.Type} {settings.ToString()}, {zenith.Type} {zenith.ToString()} with a parent: {zenith.Parent != null}");
 
-// 9. Pop.
+// Pop.
 Il2CppSystem.Collections.Generic.List<Value> values = new Il2CppSystem.Collections.Generic.List<Value>();
 values.Add(name);
 values.Add(settings);
